@@ -12,6 +12,7 @@ using System.Threading;
 using System.Net;
 
 using Prisatra.Nyms.Interface.NymTypes;
+using Prisatra.Nyms.Interface.ServerDialog;
 
 namespace Prisatra.Nyms.Interface
 {
