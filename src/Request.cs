@@ -132,7 +132,7 @@ namespace Prisatra.Nyms.Interface
 			if (NymsInterfaceLogic.Logging)
 			{
 				// Overwrites the same file on each send, so only the latest request remains.
-				StreamWriter writer = new StreamWriter(NymsInterfaceLogic.LogPath + @"\NymsRequest.xml");
+				StreamWriter writer = new StreamWriter(Path.Combine(NymsInterfaceLogic.LogPath, "NymsRequest.xml"));
 				writer.WriteLine(request.Xml);
 				writer.Flush();
 				writer.Close();

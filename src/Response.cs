@@ -70,11 +70,11 @@ namespace Prisatra.Nyms.Interface
 			this.Initialize();
 
 			// LogPath is read once here, so later changes do not move these files; with the
-			// default "." the paths become .\NymsResponse.xml and .\NymsResponseSample.xml.
+			// default "." the paths become NymsResponse.xml and NymsResponseSample.xml in ".".
 			if (NymsInterfaceLogic.LogPath != string.Empty)
 			{
-				responsePath = NymsInterfaceLogic.LogPath + @"\NymsResponse.xml";
-				responseSamplePath = NymsInterfaceLogic.LogPath + @"\NymsResponseSample.xml";
+				responsePath = Path.Combine(NymsInterfaceLogic.LogPath, "NymsResponse.xml");
+				responseSamplePath = Path.Combine(NymsInterfaceLogic.LogPath, "NymsResponseSample.xml");
 			}
 		}
 

@@ -80,8 +80,8 @@ namespace Prisatra.Nyms.Interface.ServerDialog
 		// XML To Binary (used typically in "Mapping the XML to Dataset")
 		public static Object FromXml(String Xml, Type ObjType)
 		{
-			// Unlike ToXml, this serializer is given no default namespace.
-			XmlSerializer xmlSer = new XmlSerializer(ObjType);
+			// Given the same default namespace as ToXml, so what ToXml writes reads back.
+			XmlSerializer xmlSer = new XmlSerializer(ObjType, Serializer.TargetNamespace);
 			StringReader sr = new StringReader(Xml);
 			XmlTextReader xmlReader = new XmlTextReader(sr);
 			// With no resolver, external resources the document refers to are not fetched.
