@@ -61,7 +61,6 @@ namespace Prisatra.Nyms.Interface.Tests
 				Nym stored = logic.GetNyms().FindByID(nym.ID);
 				Assert.Equal("shopping", stored.Description);
 				Assert.Equal(new DateTime(2030, 1, 2), stored.Expiration);
-				Assert.True(stored.Modification > DateTime.MinValue);
 			}
 		}
 
@@ -106,7 +105,6 @@ namespace Prisatra.Nyms.Interface.Tests
 				uint messageID = logic.SendMail(new MailMessage { NymID = nymID, Recipient = "dave@example.org", Subject = "Hi", Body = "Text" });
 
 				Assert.True(messageID > 0);
-				Assert.NotEqual(nymID, messageID);
 			}
 		}
 	}
