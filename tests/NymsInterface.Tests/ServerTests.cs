@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Net;
 using Prisatra.Nyms.Interface.NymTypes;
 using Prisatra.Nyms.Interface.ServerDialog;
@@ -265,10 +264,7 @@ namespace Prisatra.Nyms.Interface.Tests
 		[Fact]
 		public void CallersPostFunctionIsUsedWithTheLoggingFlag()
 		{
-			string logPath = Directory.CreateTempSubdirectory().FullName;
-			NymsInterfaceLogic.LogPath = logPath;
-			NymsInterfaceLogic.Logging = true;
-			try
+			StandIn.WithLogging(logPath =>
 			{
 				using (StandIn server = new StandIn())
 				{
@@ -283,13 +279,7 @@ namespace Prisatra.Nyms.Interface.Tests
 					Assert.Equal(2, logic.GetDomains().Count);
 					Assert.Equal(new[] { true }, flags);
 				}
-			}
-			finally
-			{
-				NymsInterfaceLogic.Logging = false;
-				NymsInterfaceLogic.LogPath = ".";
-				Directory.Delete(logPath, true);
-			}
+			});
 		}
 	}
 }

@@ -36,10 +36,7 @@ namespace Prisatra.Nyms.Interface.Tests
 		[Fact]
 		public void LoggingWritesRequestAndReplyInLogPath()
 		{
-			string logPath = Directory.CreateTempSubdirectory().FullName;
-			NymsInterfaceLogic.LogPath = logPath;
-			NymsInterfaceLogic.Logging = true;
-			try
+			StandIn.WithLogging(logPath =>
 			{
 				using (StandIn server = new StandIn())
 				{
@@ -48,13 +45,7 @@ namespace Prisatra.Nyms.Interface.Tests
 
 				Assert.Contains("<GetDomains", File.ReadAllText(Path.Combine(logPath, "NymsRequest.xml")));
 				Assert.Contains("nyms.test", File.ReadAllText(Path.Combine(logPath, "NymsResponse.xml")));
-			}
-			finally
-			{
-				NymsInterfaceLogic.Logging = false;
-				NymsInterfaceLogic.LogPath = ".";
-				Directory.Delete(logPath, true);
-			}
+			});
 		}
 
 		[Fact]

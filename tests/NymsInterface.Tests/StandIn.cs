@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using NymsServer;
@@ -32,6 +33,27 @@ namespace Prisatra.Nyms.Interface.Tests
 			logic.Request.Info.Username = "alice";
 			logic.Request.Info.Password = password;
 			return logic;
+		}
+
+		/// <summary>
+		/// Runs the test with Logging on and LogPath a new temporary folder, then restores both
+		/// settings and deletes the folder.
+		/// </summary>
+		public static void WithLogging(Action<string> test)
+		{
+			string logPath = Directory.CreateTempSubdirectory().FullName;
+			NymsInterfaceLogic.LogPath = logPath;
+			NymsInterfaceLogic.Logging = true;
+			try
+			{
+				test(logPath);
+			}
+			finally
+			{
+				NymsInterfaceLogic.Logging = false;
+				NymsInterfaceLogic.LogPath = ".";
+				Directory.Delete(logPath, true);
+			}
 		}
 
 		public static string FreePrefix()
