@@ -358,7 +358,7 @@ namespace Prisatra.Nyms.Interface
 
 		private void OnRequestMade()
 		{
-			lock (this)
+			lock (busySyncObj)
 			{
 				this.busy = true;
 			}
@@ -371,7 +371,7 @@ namespace Prisatra.Nyms.Interface
 
 		private void OnResponseReceived()
 		{
-			lock (this)
+			lock (busySyncObj)
 			{
 				this.busy = false;
 			}

@@ -162,9 +162,9 @@ namespace Prisatra.Nyms.Interface
 				throw new NymsMethodException(newErrors);
 			}
 
-			// When this is null or empty, MakeRequest keeps the session id the request already
-			// has.
-			sessionID = auth.session_id;
+			// Read from this reply, so a reply without an auth part gives null. When this is null
+			// or empty, MakeRequest keeps the session id the request already has.
+			sessionID = response.auth.session_id;
 
 			if (response._operation != null)
 			{

@@ -1,8 +1,9 @@
 /*
  * Represents a reply address for aliases by wrapping its transfer object, together with a
  * collection that tracks which address is primary. The collection caches the primary entry. Its
- * getter finds the first flagged address on demand, and its setter moves the flag, touching only
- * the cached entry and the new one. Clearing the list drops the cache.
+ * getter finds the first flagged address on demand, and its setter moves the flag, clearing it on
+ * every other address. Clearing the list, or removing or replacing the cached entry, drops the
+ * cache.
  */
 using System;
 
@@ -172,16 +173,19 @@ namespace Prisatra.Nyms.Interface.NymTypes
 				}
 				return primaryIREA;
 			}
-			// Clears the flag on the previously cached primary, flags the new value and appends it
-			// if it is not yet in the list. Setting null clears the old flag and leaves no
-			// primary, and assigning the current primary again does nothing.
+			// Clears the flag on every other address, cached or not, flags the new value and
+			// appends it if it is not yet in the list. Setting null clears the old flag and leaves
+			// no primary, and assigning the current primary again does nothing.
 			set
 			{
 				if ( value != primaryIREA )
 				{
-					if ( primaryIREA != null )
+					foreach ( IREA irea in List )
 					{
-						primaryIREA.Primary = false;
+						if ( irea != value )
+						{
+							irea.Primary = false;
+						}
 					}
 					if ( value != null )
 					{
@@ -206,6 +210,24 @@ namespace Prisatra.Nyms.Interface.NymTypes
 			//	cleared, we need to null the ref to the primary IREA as well. 
 			primaryIREA = null;
 			base.OnClearComplete ();
+		}
+
+		protected override void OnRemoveComplete( int index, object value )
+		{
+			if ( value == primaryIREA )
+			{
+				primaryIREA = null;
+			}
+			base.OnRemoveComplete( index, value );
+		}
+
+		protected override void OnSetComplete( int index, object oldValue, object newValue )
+		{
+			if ( oldValue == primaryIREA )
+			{
+				primaryIREA = null;
+			}
+			base.OnSetComplete( index, oldValue, newValue );
 		}
 
 		public int Add( IREA irea )

@@ -19,8 +19,9 @@ namespace Prisatra.Nyms.Interface.NymTypes
     {
         /// <summary>
         /// Shared catalogue, null until the first ErrorList read, GetErrorMessage call or explicit
-        /// LoadErrorList call. Each load assigns a new collection instead of changing the old one,
-        /// so a reference taken earlier keeps the texts it was built with.
+        /// LoadErrorList call. Each load builds a new collection and assigns it once it is full,
+        /// so readers never see a partly built list and a reference taken earlier keeps the texts
+        /// it was built with.
         /// </summary>
         private static NymsErrorCollection errorList;
         /// <summary>
@@ -69,11 +70,11 @@ namespace Prisatra.Nyms.Interface.NymTypes
             // check, so that check waits until a running load has finished.
             lock (loadSyncObj)
             {
-                // The field gets a new empty collection before any entry is added, and every Add
-                // below fills this new instance. Calling this method again rebuilds the list from
-                // scratch with whatever Localize returns at that moment, which is how the current
-                // localized text described on ErrorList is picked up.
-                errorList = new NymsErrorCollection();
+                // Every Add below fills this local collection, which replaces the field only when
+                // it is complete. Calling this method again rebuilds the list from scratch with
+                // whatever Localize returns at that moment, which is how the current localized
+                // text described on ErrorList is picked up.
+                NymsErrorCollection errorList = new NymsErrorCollection();
 
                 // See if there is a value in GetLocalizedText
                 errorList.Add(
@@ -498,6 +499,8 @@ namespace Prisatra.Nyms.Interface.NymTypes
                 // entries are added, but Message reads this field on every call, so entries added
                 // above still show the updated word.
                 NymsErrors.Msgs.Error = Localize("NymTypes_NymsErrors.Msgs.Error", NymsErrors.Msgs.Error);
+
+                NymsErrors.errorList = errorList;
             }
         }
 

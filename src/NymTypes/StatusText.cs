@@ -27,14 +27,16 @@ namespace Prisatra.Nyms.Interface.NymTypes
 			{
 				if ( statusDictionary == null )
 				{
-					statusDictionary = new Hashtable();
+					Hashtable table = new Hashtable();
 
 					foreach ( int intVal in Enum.GetValues( typeof( Status ) ) )
 					{
 						//  Convert the integer value to an Enum
 						Status status = (Status)Enum.ToObject( typeof( Status ), intVal );
-						statusDictionary.Add( status, Localize( "NymTypes_Status." + status, status.ToString() ) );
+						table.Add( status, Localize( "NymTypes_Status." + status, status.ToString() ) );
 					}
+					// Published only when full, so ToString never reads a partly built table.
+					statusDictionary = table;
 				}
 			}
 		}

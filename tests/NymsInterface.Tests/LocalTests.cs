@@ -1,3 +1,5 @@
+using System.Threading;
+using System.Threading.Tasks;
 using Prisatra.Nyms.Interface.NymTypes;
 using Prisatra.Nyms.Interface.ServerDialog;
 using Xunit;
@@ -51,6 +53,27 @@ namespace Prisatra.Nyms.Interface.Tests
 				Assert.Equal("Kein Empfänger.", NymsErrors.GetErrorMessage(NymsErrorCode.NO_RECIPIENTS));
 				Assert.Equal("Ausstehend", new StatusText(Status.Pending).ToString());
 				Assert.Equal("Active", new StatusText(Status.Active).ToString());
+
+				// While a reload waits on the handler, readers still get a whole list.
+				using (ManualResetEventSlim loading = new ManualResetEventSlim(), release = new ManualResetEventSlim())
+				{
+					BaseNymType.GetLocalizedText = (key, echo) =>
+					{
+						if (key == "NymTypes_NymsErrorCode.INVALID_IREA")
+						{
+							loading.Set();
+							release.Wait(5000);
+						}
+						return echo;
+					};
+					Task reload = Task.Run(NymsErrors.LoadErrorList);
+					loading.Wait(5000);
+					int seen = NymsErrors.ErrorList.Count;
+					release.Set();
+					reload.Wait();
+
+					Assert.Equal(NymsErrors.ErrorList.Count, seen);
+				}
 			}
 			finally
 			{
@@ -81,17 +104,27 @@ namespace Prisatra.Nyms.Interface.Tests
 		public void IreaCollectionPrimaryMovesTheFlag()
 		{
 			IREACollection ireas = new IREACollection();
-			IREA first = new IREA("first@example.org", true);
-			IREA second = new IREA("second@example.org", false);
+			IREA first = new IREA("first@example.org", true) { ID = 1 };
+			IREA second = new IREA("second@example.org", false) { ID = 2 };
+			IREA third = new IREA("third@example.org", true) { ID = 3 };
 			ireas.Add(first);
 			ireas.Add(second);
-			Assert.Same(first, ireas.Primary);
+			ireas.Update(third);
+			Assert.False(first.Primary);
+			Assert.Same(third, ireas.Primary);
 
 			ireas.Primary = second;
 
-			Assert.False(first.Primary);
+			Assert.False(third.Primary);
 			Assert.True(second.Primary);
 			Assert.Same(second, ireas.Primary);
+
+			// Replacing or removing the primary address leaves no primary behind.
+			ireas.Update(new IREA("second@example.org", false) { ID = 2 });
+			Assert.Null(ireas.Primary);
+			ireas.Primary = first;
+			ireas.Remove(first);
+			Assert.Null(ireas.Primary);
 		}
 
 		[Fact]

@@ -211,6 +211,17 @@ namespace Prisatra.Nyms.Interface.Tests
 				Assert.False(string.IsNullOrEmpty(issued));
 				Assert.NotEqual(issued, sent[0]);
 				Assert.Equal(issued, sent[1]);
+
+				// A reply without its auth part issues no session id.
+				NymsInterfaceLogic noAuth = server.Logic();
+				noAuth.Request.HttpRequestPost = (url, request, logging) =>
+				{
+					NYMS_Operation_Response_Message reply = NYMS_Operation_Response_Message.FromXml(NymsNetworkService.HttpRequestPost(url, request));
+					reply._auth = null;
+					return reply.Xml;
+				};
+				Assert.Equal(2, noAuth.GetDomains().Count);
+				Assert.Null(noAuth.Response.SessionID);
 			}
 		}
 
