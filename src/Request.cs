@@ -265,7 +265,6 @@ namespace Prisatra.Nyms.Interface
 		public void InitializeAddCategory(Category category)
 		{
 			NYMS_AddCategory add = new NYMS_AddCategory();
-			NYMS_Category cat = new NYMS_Category();
 
 			add.NewCategory = category.ToNYMS_Category();
 
