@@ -37,7 +37,7 @@ namespace Prisatra.Nyms.Interface.ServerDialog
 			XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			// The empty prefix makes the schema namespace the default, so elements are written
 			// without a prefix.
-			ns.Add("", "http://schema.nyms.example/schema");
+			ns.Add("", TargetNamespace);
 			ns.Add("xs", "http://www.w3.org/2001/XMLSchema");
 			ns.Add("xsi", "http://www.w3.org/2001/XMLSchema-instance");
 
@@ -56,7 +56,7 @@ namespace Prisatra.Nyms.Interface.ServerDialog
 			{
 				xmlTextWriter.Formatting = Formatting.Indented;
 				xmlTextWriter.Indentation = 1;
-				xmlTextWriter.IndentChar = Convert.ToChar(9);		// Tab char
+				xmlTextWriter.IndentChar = '\t';
 			}
 
 			xmlTextWriter.Namespaces = true;
@@ -71,8 +71,8 @@ namespace Prisatra.Nyms.Interface.ServerDialog
 			// GetBuffer returns the whole backing array, which can be longer than the written data
 			// and padded with zero bytes, and the UTF-8 writer may put a byte-order mark first;
 			// cutting from the first '<' to the last '>' drops both.
-			XmlStr = XmlStr.Substring(XmlStr.IndexOf(Convert.ToChar(60)));	// '<' char
-			XmlStr = XmlStr.Substring(0, XmlStr.LastIndexOf(Convert.ToChar(62))+1);	// '>' char
+			XmlStr = XmlStr.Substring(XmlStr.IndexOf('<'));
+			XmlStr = XmlStr.Substring(0, XmlStr.LastIndexOf('>')+1);
 
 			return XmlStr;
 		}
