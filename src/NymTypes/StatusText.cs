@@ -29,10 +29,8 @@ namespace Prisatra.Nyms.Interface.NymTypes
 				{
 					Hashtable table = new Hashtable();
 
-					foreach ( int intVal in Enum.GetValues( typeof( Status ) ) )
+					foreach ( Status status in Enum.GetValues( typeof( Status ) ) )
 					{
-						//  Convert the integer value to an Enum
-						Status status = (Status)Enum.ToObject( typeof( Status ), intVal );
 						table.Add( status, Localize( "NymTypes_Status." + status, status.ToString() ) );
 					}
 					// Published only when full, so ToString never reads a partly built table.

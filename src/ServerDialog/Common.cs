@@ -116,7 +116,7 @@ namespace Prisatra.Nyms.Interface.ServerDialog
 		/// inner list is copied into a new PRISATRA_Error array, so later changes to the array do
 		/// not reach the collection.
 		/// </summary>
-		public static PRISATRA_Error[] ToArray(PRISATRA_ErrorCollection PRISATRA_ErrorCollection) { if((object)PRISATRA_ErrorCollection==null) return null; return (PRISATRA_Error[])PRISATRA_ErrorCollection.InnerList.ToArray(typeof(PRISATRA_Error));} 
+		public static PRISATRA_Error[] ToArray(PRISATRA_ErrorCollection PRISATRA_ErrorCollection) { if(PRISATRA_ErrorCollection==null) return null; return (PRISATRA_Error[])PRISATRA_ErrorCollection.InnerList.ToArray(typeof(PRISATRA_Error));} 
 		/// <summary>
 		/// This is the reverse of ToArray, except that a null array gives an empty collection
 		/// rather than null. Each element goes through Add, so a single null entry makes the whole
@@ -176,7 +176,7 @@ namespace Prisatra.Nyms.Interface.ServerDialog
 	{
 		public virtual string this[int index]{get{return (string)List[index];}set{List[index] = value;}}
 		public virtual string Xml {get{return Serializer.ToXml(this, this.GetType());}}
-		public static string[] ToArray(StringCollection StringCollection) { if((object)StringCollection==null) return null; return (string[])StringCollection.InnerList.ToArray(typeof(string));} 
+		public static string[] ToArray(StringCollection StringCollection) { if(StringCollection==null) return null; return (string[])StringCollection.InnerList.ToArray(typeof(string));} 
 		/// <summary>
 		/// A null array yields an empty collection, and a null entry inside the array throws on
 		/// Add.
@@ -211,7 +211,7 @@ namespace Prisatra.Nyms.Interface.ServerDialog
 	{
 		public virtual PRISATRA_Token this[int index]{get{return (PRISATRA_Token)List[index];}set{List[index] = value;}}
 		public virtual string Xml {get{return Serializer.ToXml(this, this.GetType());}}
-		public static PRISATRA_Token[] ToArray(PRISATRA_TokenCollection PRISATRA_TokenCollection) { if((object)PRISATRA_TokenCollection==null) return null; return (PRISATRA_Token[])PRISATRA_TokenCollection.InnerList.ToArray(typeof(PRISATRA_Token));} 
+		public static PRISATRA_Token[] ToArray(PRISATRA_TokenCollection PRISATRA_TokenCollection) { if(PRISATRA_TokenCollection==null) return null; return (PRISATRA_Token[])PRISATRA_TokenCollection.InnerList.ToArray(typeof(PRISATRA_Token));} 
 		public static PRISATRA_TokenCollection FromArray(PRISATRA_Token[] Array) { PRISATRA_TokenCollection PRISATRA_TokenCollection = new PRISATRA_TokenCollection(); if(Array==null) return PRISATRA_TokenCollection; for(int i=0; i<Array.GetLength(0); i++) PRISATRA_TokenCollection.Add(Array[i]); return PRISATRA_TokenCollection; }
 		public virtual int Add(PRISATRA_Token PRISATRA_Token) { return List.Add(PRISATRA_Token);} 
 		public virtual void AddRange(PRISATRA_TokenCollection PRISATRA_TokenCollection) { foreach(PRISATRA_Token PRISATRA_Token in PRISATRA_TokenCollection) List.Add(PRISATRA_Token);} 

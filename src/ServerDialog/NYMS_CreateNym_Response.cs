@@ -63,9 +63,7 @@ namespace Prisatra.Nyms.Interface.ServerDialog
 		{
 			get
 			{
-				// The object cast forces a reference comparison, bypassing any == operator the
-				// collection type defines.
-				if ((object)__SuggestedNymName == null)
+				if (__SuggestedNymName == null)
 					__SuggestedNymName = new StringCollection();
 				return this.__SuggestedNymName;
 			}

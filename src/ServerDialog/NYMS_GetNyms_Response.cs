@@ -33,7 +33,7 @@ namespace Prisatra.Nyms.Interface.ServerDialog
 		{
 			get
 			{
-				if ((object)__Nym == null)
+				if (__Nym == null)
 					__Nym = new NYMS_NymCollection();
 				return this.__Nym;
 			}

@@ -56,7 +56,7 @@ namespace Prisatra.Nyms.Interface.ServerDialog
 	}
 	#endregion
 	#region NYMS_Operation_Request_Message
-	[XmlTypeAttribute(Namespace = "http://crue.dev.anonymizer.com/schema"), XmlRoot("request", Namespace = "http://crue.dev.anonymizer.com/schema", IsNullable = (bool) false)] 
+	[XmlTypeAttribute(Namespace = "http://crue.dev.anonymizer.com/schema"), XmlRoot("request", Namespace = "http://crue.dev.anonymizer.com/schema", IsNullable = false)] 
 	public class NYMS_Operation_Request_Message : Prisatra.Nyms.Interface.ServerDialog.PRISATRA_Operation_Request_Message
 	{
 		[XmlElementAttribute("operation", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] 
